@@ -1,7 +1,11 @@
+using EU.AlvaRia.Crypt.EnDeCoding;
+using EU.AlvaRia.Crypt.Hash;
+using EU.AlvaRia.Zip;
+
 namespace EU.AlvaRia.Util;
 
 /// <summary>
-/// Extension methods on byte arrays.
+/// Extension methods on byte arrays and file names.
 /// </summary>
 public static class Extensions
 {
@@ -35,5 +39,30 @@ public static class Extensions
 		while ( length > 0 && bytes[length - 1] == 0 )
 			length--;
 		return bytes.Take( length ).ToArray();
+	}
+
+	/// <summary>
+	/// Whether a file extension names a compressed file.
+	/// </summary>
+	public static bool IsCompressedFile( this string extension ) =>
+		new[] { ".7z", ".bz2", ".gz", ".rar", ".tgz", ".xz", ".zip" }.Contains( extension.ToLowerInvariant() );
+
+	/// <summary>
+	/// Undoes the encrypt-file name: file + hash extension + zip extension + "." + pipe + encoding extension.
+	/// </summary>
+	public static string StripCiphersInFileName( this string fileName )
+	{
+		string encodingExtension = EncodingTypesExtensions.GetEnCodingExtension( EncodingTypesExtensions.GetEncodingTypes().FirstOrDefault( encodingType => encodingType != EncodingType.None && fileName.EndsWith( EncodingTypesExtensions.GetEnCodingExtension( encodingType ) ) ) );
+		string name = fileName.Substring( 0, fileName.Length - encodingExtension.Length );
+
+		foreach ( string candidate in new[] { name, name.Substring( 0, Math.Max( 0, name.LastIndexOf( '.' ) ) ) } )
+		{
+			string zipExtension = ZipTypeExtensions.GetZipTypeExtension( ZipTypeExtensions.GetZipTypes().FirstOrDefault( zipType => zipType != ZipType.None && candidate.EndsWith( ZipTypeExtensions.GetZipTypeExtension( zipType ) ) ) );
+			string hashed = candidate.Substring( 0, candidate.Length - zipExtension.Length );
+			foreach ( var keyHash in KeyHash_Extensions.GetHashTypes() )
+				if( hashed.EndsWith( KeyHash_Extensions.GetExtension( keyHash ) ) )
+					return hashed.Substring( 0, hashed.Length - KeyHash_Extensions.GetExtension( keyHash ).Length );
+		}
+		return name;
 	}
 }
