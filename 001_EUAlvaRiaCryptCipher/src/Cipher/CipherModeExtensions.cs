@@ -1,0 +1,21 @@
+using System.Security.Cryptography;
+
+namespace EU.AlvaRia.Crypt.Cipher;
+
+/// <summary>
+/// 	Reads and converts the cipher mode of the form's menu and combo box.
+/// </summary>
+public static class CipherModeExtensions
+{
+	/// <summary>
+	/// 	The <see cref="CipherMode2" /> a menu or combo text names, else <see cref="CiffreMode.defaultCipherMode2" />.
+	/// </summary>
+	public static CipherMode2 ParseText( string text ) =>
+		Enum.TryParse( text?.Trim(), true, out CipherMode2 cipherMode2 ) ? cipherMode2 : CiffreMode.defaultCipherMode2;
+
+	/// <summary>
+	/// 	The standard <see cref="CipherMode" /> of the same name, else <see cref="CiffreMode.defaultCipherMode" />.
+	/// </summary>
+	public static CipherMode ToCipherMode( this CipherMode2 cipherMode2 ) =>
+		Enum.TryParse( cipherMode2.ToString(), out CipherMode cipherMode ) ? cipherMode : CiffreMode.defaultCipherMode;
+}
