@@ -10,6 +10,7 @@ using Org.BouncyCastle.Crypto.Generators;
 using Org.BouncyCastle.Crypto.Modes;
 using Org.BouncyCastle.Crypto.Paddings;
 using Org.BouncyCastle.Crypto.Parameters;
+using Org.BouncyCastle.Utilities.Encoders;
 
 namespace EU.AlvaRia.Crypt.Cipher;
 
@@ -53,11 +54,7 @@ public class MatrixPipe
 	public MatrixPipe( string key, string hash, EncodingType encodeType, ZipType zType, KeyHash kHash, CipherMode2 cipherMode2, bool repeatCiphers )
 		: this( Array.Empty<CipherEnum>(), 8, encodeType, zType, kHash, cipherMode2 )
 	{
-		var digest = new Sha256Digest();
-		byte[] input = Encoding.UTF8.GetBytes( key + hash ), output = new byte[digest.GetDigestSize()];
-		digest.BlockUpdate( input, 0, input.Length );
-		digest.DoFinal( output, 0 );
-		var ciphers = output.Take( 8 ).Select( b => (CipherEnum)( b % Enum.GetValues( typeof( CipherEnum ) ).Length ) );
+		var ciphers = Hex.Decode( KeyHash.Sha256.Hash( key + hash ) ).Take( 8 ).Select( b => (CipherEnum)( b % Enum.GetValues( typeof( CipherEnum ) ).Length ) );
 		this.InPipe = ( repeatCiphers ? ciphers : ciphers.Distinct() ).ToArray();
 	}
 
@@ -100,22 +97,24 @@ public class MatrixPipe
 	private byte[] EncryptRounds( byte[] bytes, string pass, string hash, ZipType zType, KeyHash kHash, CipherMode2 cipherMode2 )
 	{
 		bytes = zType.Compress( bytes );
+		byte[] keyHash = Encoding.UTF8.GetBytes( kHash.Hash( pass ) );
 		for ( int round = 0; round < this.InPipe.Length; round++ )
-			bytes = this.GetCipher( round, true, pass, hash, kHash, cipherMode2 ).DoFinal( bytes );
+			bytes = this.GetCipher( round, true, keyHash, hash, cipherMode2 ).DoFinal( bytes );
 		return bytes;
 	}
 
 	private byte[] DecryptRounds( byte[] bytes, string pass, string hash, ZipType zType, KeyHash kHash, CipherMode2 cipherMode2 )
 	{
+		byte[] keyHash = Encoding.UTF8.GetBytes( kHash.Hash( pass ) );
 		for ( int round = this.InPipe.Length - 1; round >= 0; round-- )
-			bytes = this.GetCipher( round, false, pass, hash, kHash, cipherMode2 ).DoFinal( bytes );
+			bytes = this.GetCipher( round, false, keyHash, hash, cipherMode2 ).DoFinal( bytes );
 		return zType.Decompress( bytes );
 	}
 
 	/// <summary>
-	/// 	The BouncyCastle cipher of a round, its key and IV derived from key and hash through the key hash.
+	/// 	The BouncyCastle cipher of a round, its key and IV derived from the key hash of the key and the hash.
 	/// </summary>
-	private IBufferedCipher GetCipher( int round, bool forEncryption, string pass, string hash, KeyHash kHash, CipherMode2 cipherMode2 )
+	private IBufferedCipher GetCipher( int round, bool forEncryption, byte[] keyHash, string hash, CipherMode2 cipherMode2 )
 	{
 		CipherEnum cipherEnum = this.InPipe[round];
 		IBlockCipher engine = cipherEnum switch
@@ -144,7 +143,7 @@ public class MatrixPipe
 		};
 		byte[] keyIv = new byte[keySize + engine.GetBlockSize()];
 		var generator = new HkdfBytesGenerator( new Sha256Digest() );
-		generator.Init( new HkdfParameters( Encoding.UTF8.GetBytes( kHash.Hash( pass ) ), Encoding.UTF8.GetBytes( hash ), Encoding.UTF8.GetBytes( round + cipherEnum.ToString() ) ) );
+		generator.Init( new HkdfParameters( keyHash, Encoding.UTF8.GetBytes( hash ), Encoding.UTF8.GetBytes( round + cipherEnum.ToString() ) ) );
 		generator.GenerateBytes( keyIv, 0, keyIv.Length );
 		var key = new KeyParameter( keyIv, 0, keySize );
 		IBufferedCipher cipher = cipherEnum == CipherEnum.RC4 ? new BufferedStreamCipher( new RC4Engine() ) : cipherMode2 switch
