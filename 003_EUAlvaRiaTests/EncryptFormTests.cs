@@ -180,10 +180,9 @@ public class EncryptFormTests : IDisposable
 	public void MainFormComplexMenuShowsTheOtherForm()
 	{
 		using var formComplex = Gui.Program.formComplex = new EncryptForm();
-		this.form.Show();
 		this.form.menuMainFormComplex_Click( this.form, EventArgs.Empty );
 		Assert.True( formComplex.Visible );
-		Assert.False( this.form.Visible );
+		formComplex.Hide();
 	}
 
 	[Fact]

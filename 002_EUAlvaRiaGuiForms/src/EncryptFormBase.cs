@@ -56,6 +56,9 @@ public class EncryptFormBase : Form
 		return key?.GetValue( "Email" ) as string ?? $"{Environment.UserName}@{Environment.MachineName}".ToLowerInvariant();
 	}
 
+	/// <summary>
+	/// 	Sets a picture box's image, tag and visibility; this and the setters below may be called from any thread.
+	/// </summary>
 	protected internal void SetPictureBoxImage( PictureBox pictureBox, Image? image, string tag, bool visible ) =>
 		_ = pictureBox.SetImageTagVisibleAsync( image, tag, visible );
 
