@@ -113,11 +113,14 @@ public class EncryptFormBase : Form
 	{
 		byte[] source = await File.ReadAllBytesAsync( file );
 		byte[] decrypted = await this.DecryptFileAsync( outFile, key, hash, cPipe );
-		for( int i = 0; i < source.Length && source.Length == decrypted.Length; i += 8 )
+		if( source.Length != decrypted.Length )
+			return false;
+
+		for( int i = 0; i < source.Length; i += 8 )
 			if( source[i] != decrypted[i] )
 				return false;
 
-		return source.Length == decrypted.Length;
+		return true;
 	}
 
 	private async Task<byte[]> DecryptFileAsync( string outFile, string key, string hash, MatrixPipe cPipe ) =>
