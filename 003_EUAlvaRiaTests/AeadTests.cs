@@ -7,7 +7,7 @@ using Xunit;
 namespace EU.AlvaRia.Tests;
 
 /// <summary>
-/// Each AEAD cipher gives the plain bytes back and refuses a changed cipher byte.
+/// Each AEAD cipher gives the plain bytes back, never repeats a cipher text and refuses a changed cipher byte.
 /// </summary>
 public class AeadTests
 {
@@ -32,6 +32,7 @@ public class AeadTests
 		var cipher = encrypt( key, plain );
 		Assert.NotEqual( plain, cipher.Take( plain.Length ).ToArray() );
 		Assert.Equal( plain, decrypt( key, cipher ) );
+		Assert.NotEqual( cipher, encrypt( key, plain ) ); // a fresh nonce for each message
 
 		cipher[3] ^= 0x01;
 		Assert.Throws<InvalidCipherTextException>( () => decrypt( key, cipher ) );

@@ -120,6 +120,8 @@ public class EncryptFormTests : IDisposable
 	[Fact]
 	public void AddAlgorithmAppendsUpToEightCiphers()
 	{
+		this.form.pictureBoxAddAlgo_Click( this.form, EventArgs.Empty ); // nothing chosen yet
+		Assert.Equal( "", this.form.textBoxPipe.Text );
 		this.form.comboBoxAlgo.SelectedItem = CipherEnum.Serpent.ToString();
 		this.form.pictureBoxAddAlgo_Click( this.form, EventArgs.Empty );
 		Assert.Equal( "Serpent;", this.form.textBoxPipe.Text );

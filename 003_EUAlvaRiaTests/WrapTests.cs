@@ -6,7 +6,7 @@ using Xunit;
 namespace EU.AlvaRia.Tests;
 
 /// <summary>
-/// Each key wrap gives the key back and refuses a changed wrapped byte.
+/// Each key wrap adds no block to a key of whole blocks, gives it back with its zeros and refuses a changed wrapped byte.
 /// </summary>
 public class WrapTests
 {
@@ -24,9 +24,10 @@ public class WrapTests
 	[MemberData( nameof( Wraps ) )]
 	public void WrapUnwrapAndTamper( Func<ICipherParameters, byte[], byte[]> wrap, Func<ICipherParameters, byte[], byte[]> unwrap, ICipherParameters parameters )
 	{
-		var key = Enumerable.Range( 1, 20 ).Select( i => (byte)i ).ToArray();
+		var key = Enumerable.Range( 1, 22 ).Select( i => (byte)i ).Concat( new byte[2] ).ToArray(); // whole blocks ending in zeros
 
 		var wrapped = wrap( parameters, key );
+		Assert.Equal( key.Length + 8, wrapped.Length );
 		Assert.Equal( key, unwrap( parameters, wrapped ) );
 
 		wrapped[wrapped.Length - 1] ^= 0x01;

@@ -1090,7 +1090,7 @@ public class EncryptFormExperimental : EncryptFormBase
 		var algos = CipherEnumExtensions.ParsePipeText( this.textBoxPipe.Text );
 		CipherEnum cipherEnum;
 
-		if( !string.IsNullOrEmpty( this.comboBoxAlgo.SelectedItem.ToString() ) && Enum.TryParse( this.comboBoxAlgo.SelectedItem.ToString(), out cipherEnum ) )
+		if( !string.IsNullOrEmpty( this.comboBoxAlgo.SelectedItem?.ToString() ) && Enum.TryParse( this.comboBoxAlgo.SelectedItem.ToString(), out cipherEnum ) )
 		{
 			if( algos.Length < 8 )
 			{
@@ -1266,7 +1266,7 @@ public class EncryptFormExperimental : EncryptFormBase
 		if( fortunes.Length > 0 )
 		{
 			Random r = new( DateTime.Now.Millisecond + DateTime.Now.Second );
-			int i = r.Next( 0, fortunes.Length - 1 );
+			int i = r.Next( 0, fortunes.Length );
 			this.tabControlWithHexSrc.AsciiText = fortunes[i];
 		}
 	}
@@ -1325,7 +1325,7 @@ public class EncryptFormExperimental : EncryptFormBase
 			this.Hash_Click( sender, e );
 		}
 
-		Icon iconSandClock = new( Properties.Resources.icon_sandclock, new( 60, 60 ) );
+		using Icon iconSandClock = new( Properties.Resources.icon_sandclock, new( 60, 60 ) );
 
 		// Check if the warning for empty pipeline and empty encoding is enabled
 		if( string.IsNullOrEmpty( this.textBoxPipe.Text ) && this.warnOnEmptyPipeToolStripMenuItem.Checked )
@@ -1439,7 +1439,7 @@ public class EncryptFormExperimental : EncryptFormBase
 
 					if( this.bytesOfFileToolStripMenuItem.Checked )
 					{
-						verify = await this.VerifyEncryptedFileBytesAsync( fileName, outFilePath, this.textBoxKey.Text, this.textBoxHash.Text, this.cPipe );
+						verify &= await this.VerifyEncryptedFileBytesAsync( fileName, outFilePath, this.textBoxKey.Text, this.textBoxHash.Text, this.cPipe );
 					}
 
 					if( !verify )
@@ -1518,7 +1518,7 @@ public class EncryptFormExperimental : EncryptFormBase
 		}
 
 		DateTime start = DateTime.Now;
-		Icon iconSandClock = new( Properties.Resources.icon_sandclock, new( 60, 60 ) );
+		using Icon iconSandClock = new( Properties.Resources.icon_sandclock, new( 60, 60 ) );
 		var pipeAlgos = CipherEnumExtensions.ParsePipeText( this.textBoxPipe.Text );
 		this.cPipe = new MatrixPipe( pipeAlgos, blockSize: 8, encodeType: this.GetEncoding(), zType: this.GetZip(), kHash: this.GetHash(), CipherMode2: this.GetCipherMode2() );
 		await this.groupBoxFiles.pictureBoxRunningPipe.SetImageTagVisibleAsync( this.cPipe.GenerateDecryptPipeImage(), "", true );

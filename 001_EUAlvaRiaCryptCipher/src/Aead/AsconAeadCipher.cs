@@ -3,6 +3,8 @@ using Org.BouncyCastle.Crypto;
 using Org.BouncyCastle.Crypto.Engines;
 using Org.BouncyCastle.Crypto.Modes;
 using Org.BouncyCastle.Crypto.Parameters;
+using Org.BouncyCastle.Security;
+using EU.AlvaRia.Util;
 using System;
 using System.Text;
 namespace EU.AlvaRia.Crypt.Cipher.Aead
@@ -29,7 +31,8 @@ namespace EU.AlvaRia.Crypt.Cipher.Aead
             var asconImpl = new AsconEngine(AsconEngine.AsconParameters.ascon128a);
             int macSize = 8 * asconImpl.GetKeyBytesSize();
             var iv = new byte[asconImpl.GetIVBytesSize()];
-            Array.Copy(Encoding.UTF8.GetBytes("636f6e746163744073616d706c652e6578616d706c65"), iv, asconImpl.GetIVBytesSize());
+            // a fresh random nonce for each message stands in front of the cipher text
+            new SecureRandom().NextBytes(iv);
             var associatedText = Encoding.UTF8.GetBytes("contact@sample.example");
             var aeadParams = new AeadParameters(ps.keyParameter, macSize, iv, associatedText);
 
@@ -38,7 +41,7 @@ namespace EU.AlvaRia.Crypt.Cipher.Aead
             int len = asconImpl.ProcessBytes(plainData, 0, plainData.Length, buf, 0);
             asconImpl.DoFinal(buf, len);
 
-            return buf;
+            return iv.TarBytes(buf);
         }
 
         /// <summary>
@@ -55,7 +58,8 @@ namespace EU.AlvaRia.Crypt.Cipher.Aead
             var ascon = new AsconAead128();
             int macSize = 8 * ascon.GetKeyBytesSize();
             var iv = new byte[ascon.GetIVBytesSize()];
-            Array.Copy(Encoding.UTF8.GetBytes("636f6e746163744073616d706c652e6578616d706c65"), iv, ascon.GetIVBytesSize());
+            // a fresh random nonce for each message stands in front of the cipher text
+            new SecureRandom().NextBytes(iv);
             var associatedText = Encoding.UTF8.GetBytes("contact@sample.example");
             var aeadParams = new AeadParameters(ps.keyParameter, macSize, iv, associatedText);
 
@@ -64,7 +68,7 @@ namespace EU.AlvaRia.Crypt.Cipher.Aead
             int len = ascon.ProcessBytes(plainData, 0, plainData.Length, buf, 0);
             ascon.DoFinal(buf, len);
 
-            return buf;
+            return iv.TarBytes(buf);
         }
 
 
@@ -76,7 +80,8 @@ namespace EU.AlvaRia.Crypt.Cipher.Aead
             var asconImpl = new AsconEngine(AsconEngine.AsconParameters.ascon128a);
             int macSize = 8 * asconImpl.GetKeyBytesSize();
             var iv = new byte[asconImpl.GetIVBytesSize()];
-            Array.Copy(Encoding.UTF8.GetBytes("636f6e746163744073616d706c652e6578616d706c65"), iv, asconImpl.GetIVBytesSize());
+            Array.Copy(cipherData, iv, iv.Length);
+            cipherData = cipherData.Skip(iv.Length).ToArray();
 
             var associatedText = Encoding.UTF8.GetBytes("contact@sample.example");
             var aeadParams = new AeadParameters(ps.keyParameter, macSize, iv, associatedText);
@@ -104,7 +109,8 @@ namespace EU.AlvaRia.Crypt.Cipher.Aead
             var ascon = new AsconAead128();
             int macSize = 8 * ascon.GetKeyBytesSize();
             var iv = new byte[ascon.GetIVBytesSize()];
-            Array.Copy(Encoding.UTF8.GetBytes("636f6e746163744073616d706c652e6578616d706c65"), iv, ascon.GetIVBytesSize());
+            Array.Copy(cipherData, iv, iv.Length);
+            cipherData = cipherData.Skip(iv.Length).ToArray();
 
             var associatedText = Encoding.UTF8.GetBytes("contact@sample.example");
             var aeadParams = new AeadParameters(ps.keyParameter, macSize, iv, associatedText);

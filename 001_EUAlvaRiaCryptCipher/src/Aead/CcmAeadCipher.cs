@@ -3,6 +3,8 @@ using Org.BouncyCastle.Crypto;
 using Org.BouncyCastle.Crypto.Engines;
 using Org.BouncyCastle.Crypto.Modes;
 using Org.BouncyCastle.Crypto.Parameters;
+using Org.BouncyCastle.Security;
+using EU.AlvaRia.Util;
 using System;
 using System.Text;
 
@@ -24,7 +26,8 @@ namespace EU.AlvaRia.Crypt.Cipher.Aead
             var iv = new byte[12]; // valid IV size 7,8,9,10,11,12,13
 
             var associatedText = Encoding.UTF8.GetBytes("contact@sample.example");
-            Array.Copy(Encoding.UTF8.GetBytes("636f6e746163744073616d706c652e6578616d706c65"), iv, iv.Length);
+            // a fresh random nonce for each message stands in front of the cipher text
+            new SecureRandom().NextBytes(iv);
 
             var aeadParams = new AeadParameters(ps.keyParameter, macSize, iv, associatedText);
             var blockCypher = new CcmBlockCipher(engine);
@@ -34,7 +37,7 @@ namespace EU.AlvaRia.Crypt.Cipher.Aead
 
             byte[] encrypted = new byte[blockCypher.GetOutputSize(0)];
             blockCypher.DoFinal(encrypted, 0);
-            return encrypted;
+            return iv.TarBytes(encrypted);
         }
 
 
@@ -50,7 +53,8 @@ namespace EU.AlvaRia.Crypt.Cipher.Aead
 
             var associatedText = Encoding.UTF8.GetBytes("contact@sample.example");
 
-            Array.Copy(Encoding.UTF8.GetBytes("636f6e746163744073616d706c652e6578616d706c65"), iv, iv.Length);
+            Array.Copy(cipherTextData, iv, iv.Length);
+            cipherTextData = cipherTextData.Skip(iv.Length).ToArray();
 
             var aeadParams = new AeadParameters(ps.keyParameter, macSize, iv, associatedText);
             var blockCypher = new CcmBlockCipher(engine);

@@ -2,6 +2,8 @@ using EU.AlvaRia.Crypt;
 using Org.BouncyCastle.Crypto;
 using Org.BouncyCastle.Crypto.Modes;
 using Org.BouncyCastle.Crypto.Parameters;
+using Org.BouncyCastle.Security;
+using EU.AlvaRia.Util;
 using System;
 using System.Text;
 
@@ -17,7 +19,8 @@ namespace EU.AlvaRia.Crypt.Cipher.Aead
             int macSize = 8 * 16;
             var iv = new byte[12];
 
-            Array.Copy(Encoding.UTF8.GetBytes("636f6e746163744073616d706c652e6578616d706c65"), iv, 12);
+            // a fresh random nonce for each message stands in front of the cipher text
+            new SecureRandom().NextBytes(iv);
             var associatedText = Encoding.UTF8.GetBytes("contact@sample.example");
             var aeadParams = new AeadParameters(ps.keyParameter, macSize, iv, associatedText);
 
@@ -26,7 +29,7 @@ namespace EU.AlvaRia.Crypt.Cipher.Aead
             int len = chaCha.ProcessBytes(plainTextData, 0, plainTextData.Length, buf, 0);
             chaCha.DoFinal(buf, len);
 
-            return buf;
+            return iv.TarBytes(buf);
         }
 
 
@@ -37,7 +40,8 @@ namespace EU.AlvaRia.Crypt.Cipher.Aead
 
             int macSize = 8 * 16;
             var iv = new byte[12];
-            Array.Copy(Encoding.UTF8.GetBytes("636f6e746163744073616d706c652e6578616d706c65"), iv, 12);
+            Array.Copy(cipherTextData, iv, 12);
+            cipherTextData = cipherTextData.Skip(12).ToArray();
             var associatedText = Encoding.UTF8.GetBytes("contact@sample.example");
             var aeadParams = new AeadParameters(ps.keyParameter, macSize, iv, associatedText);
 

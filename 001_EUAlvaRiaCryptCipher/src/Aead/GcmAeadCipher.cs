@@ -3,6 +3,8 @@ using Org.BouncyCastle.Crypto;
 using Org.BouncyCastle.Crypto.Engines;
 using Org.BouncyCastle.Crypto.Modes;
 using Org.BouncyCastle.Crypto.Parameters;
+using Org.BouncyCastle.Security;
+using EU.AlvaRia.Util;
 using System.Text;
 
 namespace EU.AlvaRia.Crypt.Cipher.Aead
@@ -22,7 +24,8 @@ namespace EU.AlvaRia.Crypt.Cipher.Aead
             var blockCypher = new GcmBlockCipher(engine);
 
             int macSize = 8 * engine.GetBlockSize();
-            var iv = Encoding.UTF8.GetBytes("636f6e746163744073616d706c652e6578616d706c65");
+            // a fresh random nonce for each message stands in front of the cipher text
+            var iv = SecureRandom.GetNextBytes(new SecureRandom(), 12);
             var associatedText = Encoding.UTF8.GetBytes("contact@sample.example");
 
             var aeadParams = new AeadParameters(ps.keyParameter, macSize, iv, associatedText);
@@ -32,7 +35,7 @@ namespace EU.AlvaRia.Crypt.Cipher.Aead
             int len = blockCypher.ProcessBytes(plainTextData, 0, plainTextData.Length, buf, 0);
             blockCypher.DoFinal(buf, len);
 
-            return buf;
+            return iv.TarBytes(buf);
         }
 
         public static byte[] gcmAEADDecrypt(ICipherParameters cipherParameters, byte[] cipherTextData)
@@ -43,7 +46,8 @@ namespace EU.AlvaRia.Crypt.Cipher.Aead
             var blockCypher = new GcmBlockCipher(engine);
 
             int macSize = 8 * engine.GetBlockSize();
-            var iv = Encoding.UTF8.GetBytes("636f6e746163744073616d706c652e6578616d706c65");
+            var iv = cipherTextData.Take(12).ToArray();
+            cipherTextData = cipherTextData.Skip(12).ToArray();
             var associatedText = Encoding.UTF8.GetBytes("contact@sample.example");
 
             var aeadParams = new AeadParameters(ps.keyParameter, macSize, iv, associatedText);

@@ -15,8 +15,8 @@ public class Rfc3394Wrap
     {
         var paramStruct = CryptHelper.GetKeyIvParams(parameters);
         // Zero padding is added to reach a whole number of 8-byte blocks: for example, a 20-byte
-        // input gets 8 - 4 = 4 zeros, becoming 24.
-        var num = 8 - unwrappedData.Length % 8;
+        // input gets 8 - 4 = 4 zeros, becoming 24, and whole blocks get none.
+        var num = (8 - unwrappedData.Length % 8) % 8;
         if (num > 0)
         {
             var b = new byte[num];
@@ -35,8 +35,8 @@ public class Rfc3394Wrap
         var paramStruct = CryptHelper.GetKeyIvParams(parameters);
         var rfc3394WrapEngine = new Rfc3394WrapEngine(new AesEngine());
         rfc3394WrapEngine.Init(false, paramStruct.CipherParameters);
-        // Unwrap throws InvalidCipherTextException if the integrity check fails, so the trim runs
-        // only on data that has been verified.
-        return rfc3394WrapEngine.Unwrap(wrappedData, 0, wrappedData.Length).GetBytesTrimNulls();
+        // Unwrap throws InvalidCipherTextException if the integrity check fails; it gives back the
+        // whole blocks that were wrapped, padding included, as RFC 3394 keeps no length.
+        return rfc3394WrapEngine.Unwrap(wrappedData, 0, wrappedData.Length);
     }
 }

@@ -14,15 +14,6 @@ public class Rfc5649Wrap
     public static byte[] wrapRfc5649(ICipherParameters parameters, byte[] unwrappedData)
     {
         var paramStruct = CryptHelper.GetKeyIvParams(parameters);
-        // The count of zero bytes fills the input to the next 8-byte boundary: for example, 9
-        // bytes gives 8 - 1 = 7, padding the input to 16.
-        var num = 8 - unwrappedData.Length % 8;
-        if (num > 0)
-        {
-            var b = new byte[num];
-            unwrappedData = unwrappedData.TarBytes(b.FillWithZeros(num));
-        }
-
         var rfc5649WrapEngine = new Rfc5649WrapEngine(new AesEngine());
         // Passing true selects wrapping, and the engine receives only the CipherParameters taken
         // from the helper's result.
@@ -35,8 +26,8 @@ public class Rfc5649Wrap
         var paramStruct = CryptHelper.GetKeyIvParams(parameters);
         var rfc5649WrapEngine = new Rfc5649WrapEngine(new AesEngine());
         rfc5649WrapEngine.Init(false, paramStruct.CipherParameters);
-        // Unwrap throws InvalidCipherTextException on a failed integrity check, and the zero trim
-        // is applied only after a successful unwrap.
-        return rfc5649WrapEngine.Unwrap(wrappedData, 0, wrappedData.Length).GetBytesTrimNulls();
+        // Unwrap throws InvalidCipherTextException on a failed integrity check; the engine pads
+        // the input itself and keeps its length, so the wrapped bytes come back as they were.
+        return rfc5649WrapEngine.Unwrap(wrappedData, 0, wrappedData.Length);
     }
 }

@@ -15,8 +15,8 @@ public class WrapKeyRFC3394
     {
         var paramStruct = CryptHelper.GetKeyIvParams(parameters);
         // Zero bytes are counted to fill out the last 8-byte block: for example, 30 bytes gives 8
-        // - 6 = 2, padding the input to 32.
-        var num = 8 - unwrappedData.Length % 8;
+        // - 6 = 2, padding the input to 32, and whole blocks get none.
+        var num = (8 - unwrappedData.Length % 8) % 8;
         if (num > 0)
         {
             var b = new byte[num];
@@ -35,8 +35,8 @@ public class WrapKeyRFC3394
         var paramStruct = CryptHelper.GetKeyIvParams(parameters);
         var rfc3394WrapEngine = new Rfc3394WrapEngine(new AesEngine());
         rfc3394WrapEngine.Init(false, paramStruct.CipherParameters);
-        // Unwrap throws InvalidCipherTextException when the integrity check fails, and trimming
-        // happens only afterwards.
-        return rfc3394WrapEngine.Unwrap(wrappedData, 0, wrappedData.Length).GetBytesTrimNulls();
+        // Unwrap throws InvalidCipherTextException when the integrity check fails; it gives back
+        // the whole blocks that were wrapped, padding included, as RFC 3394 keeps no length.
+        return rfc3394WrapEngine.Unwrap(wrappedData, 0, wrappedData.Length);
     }
 }

@@ -31,17 +31,6 @@ public static class Extensions
 	}
 
 	/// <summary>
-	/// Drops the trailing zero bytes.
-	/// </summary>
-	public static byte[] GetBytesTrimNulls( this byte[] bytes )
-	{
-		int length = bytes.Length;
-		while ( length > 0 && bytes[length - 1] == 0 )
-			length--;
-		return bytes.Take( length ).ToArray();
-	}
-
-	/// <summary>
 	/// Whether a file extension names a compressed file.
 	/// </summary>
 	public static bool IsCompressedFile( this string extension ) =>
