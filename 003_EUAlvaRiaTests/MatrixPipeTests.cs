@@ -23,7 +23,7 @@ public class MatrixPipeTests
 	public void TextRoundTripThroughEveryCipher( CipherMode2 mode, ZipType zipType, EncodingType encodingType )
 	{
 		var pipe = new MatrixPipe( AllCiphers, 8, encodingType, zipType, KeyHash.Sha256, mode );
-		string cipherText = pipe.EncrpytTextGoRounds( Plain, pass: Key, hash: Hash, encodeType: encodingType, zType: zipType, kHash: KeyHash.Sha256, cipherMode2: mode );
+		string cipherText = pipe.EncryptTextGoRounds( Plain, pass: Key, hash: Hash, encodeType: encodingType, zType: zipType, kHash: KeyHash.Sha256, cipherMode2: mode );
 		Assert.DoesNotContain( "Boxk", cipherText );
 		Assert.Equal( Plain, pipe.DecryptTextRoundsGo( cipherText, pass: Key, hash: Hash, encodeType: encodingType, zType: zipType, kHash: KeyHash.Sha256, cipherMode2: mode ) );
 	}
@@ -37,7 +37,7 @@ public class MatrixPipeTests
 		var pipe = new MatrixPipe( new[] { CipherEnum.Serpent, CipherEnum.RC4, CipherEnum.Des }, 8, encodingType, zipType, KeyHash.Hex, mode );
 		byte[] encrypted = pipe.EncryptEncodeBytes( bytes, pass: Key, hash: Hash, encodeType: encodingType, zType: zipType, kHash: KeyHash.Hex, mode );
 		Assert.NotEqual( bytes, encrypted );
-		Assert.Equal( bytes, pipe.DecodeDecrpytBytes( encrypted, pass: Key, hash: Hash, encodeType: encodingType, zType: zipType, kHash: KeyHash.Hex, mode ) );
+		Assert.Equal( bytes, pipe.DecodeDecryptBytes( encrypted, pass: Key, hash: Hash, encodeType: encodingType, zType: zipType, kHash: KeyHash.Hex, mode ) );
 	}
 
 	[Fact]
@@ -45,18 +45,18 @@ public class MatrixPipeTests
 	{
 		var pipe = new MatrixPipe( Array.Empty<CipherEnum>(), 8, EncodingType.Base16, ZipType.None, KeyHash.Hex, CipherMode2.CBC );
 		Assert.Equal( EncodingType.Base16.EncodeBytes( Encoding.UTF8.GetBytes( Plain ) ),
-			pipe.EncrpytTextGoRounds( Plain, pass: Key, hash: Hash, encodeType: EncodingType.Base16, zType: ZipType.None, kHash: KeyHash.Hex, cipherMode2: CipherMode2.CBC ) );
+			pipe.EncryptTextGoRounds( Plain, pass: Key, hash: Hash, encodeType: EncodingType.Base16, zType: ZipType.None, kHash: KeyHash.Hex, cipherMode2: CipherMode2.CBC ) );
 	}
 
 	[Fact]
 	public void WrongKeyOrUnsupportedModeDoesNotGiveThePlainTextBack()
 	{
 		var pipe = new MatrixPipe( new[] { CipherEnum.Aes, CipherEnum.Blowfish }, 8, EncodingType.Base64, ZipType.None, KeyHash.Sha1, CipherMode2.CBC );
-		string cipherText = pipe.EncrpytTextGoRounds( Plain, pass: Key, hash: Hash, encodeType: EncodingType.Base64, zType: ZipType.None, kHash: KeyHash.Sha1, cipherMode2: CipherMode2.CBC );
+		string cipherText = pipe.EncryptTextGoRounds( Plain, pass: Key, hash: Hash, encodeType: EncodingType.Base64, zType: ZipType.None, kHash: KeyHash.Sha1, cipherMode2: CipherMode2.CBC );
 		string? decrypted = null;
 		var exception = Record.Exception( () => decrypted = pipe.DecryptTextRoundsGo( cipherText, pass: "other@machine.example", hash: Hash, encodeType: EncodingType.Base64, zType: ZipType.None, kHash: KeyHash.Sha1, cipherMode2: CipherMode2.CBC ) );
 		Assert.True( exception != null || decrypted != Plain );
-		Assert.Throws<NotSupportedException>( () => pipe.EncrpytTextGoRounds( Plain, pass: Key, hash: Hash, encodeType: EncodingType.Base64, zType: ZipType.None, kHash: KeyHash.Sha1, cipherMode2: CipherMode2.CCM ) );
+		Assert.Throws<NotSupportedException>( () => pipe.EncryptTextGoRounds( Plain, pass: Key, hash: Hash, encodeType: EncodingType.Base64, zType: ZipType.None, kHash: KeyHash.Sha1, cipherMode2: CipherMode2.CCM ) );
 	}
 
 	[Fact]
@@ -89,7 +89,6 @@ public class MatrixPipeTests
 	{
 		Assert.Equal( new[] { CipherEnum.Aes, CipherEnum.RC6 }, CipherEnumExtensions.ParsePipeText( "Aes;rc6;;3;Bogus;" ) );
 		Assert.Equal( CipherMode2.CFB, CipherModeExtensions.ParseText( "CFB" ) );
-		Assert.Equal( System.Security.Cryptography.CipherMode.CBC, CipherModeExtensions.ParseText( "CBC" ).ToCipherMode() );
-		Assert.Equal( System.Security.Cryptography.CipherMode.ECB, CipherModeExtensions.ParseText( "nonsense" ).ToCipherMode() );
+		Assert.Equal( CipherMode2.ECB, CipherModeExtensions.ParseText( "nonsense" ) );
 	}
 }

@@ -124,7 +124,7 @@ public class EncryptFormBase : Form
 	}
 
 	private async Task<byte[]> DecryptFileAsync( string outFile, string key, string hash, MatrixPipe cPipe ) =>
-		cPipe.DecodeDecrpytBytes( await File.ReadAllBytesAsync( outFile ), key, hash, cPipe.EncodeType, cPipe.ZType, cPipe.KHash, cPipe.CMode2 );
+		cPipe.DecodeDecryptBytes( await File.ReadAllBytesAsync( outFile ), key, hash, cPipe.EncodeType, cPipe.ZType, cPipe.KHash, cPipe.CMode2 );
 
 	/// <summary>
 	/// 	Shows the about box.

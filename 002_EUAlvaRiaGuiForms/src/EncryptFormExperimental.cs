@@ -289,7 +289,7 @@ public class EncryptFormExperimental : EncryptFormBase
 		this.comboBoxCipherModes.Items.Clear();
 
 		foreach ( var item in this.mCipherModes )
-			this.comboBoxCipherModes.Items.Add( item.Text.ToString() );
+			this.comboBoxCipherModes.Items.Add( item.Text );
 
 		this.comboBoxCipherModes.SelectedIndexChanged += async ( sender, e ) =>
 		{
@@ -617,8 +617,6 @@ public class EncryptFormExperimental : EncryptFormBase
 	/// </returns>
 	protected internal EncodingType GetEncoding()
 	{
-		_ = EncodingTypesExtensions.GetEncodíngTypeFromCheckMenuItem( this.menuEncodings );
-
 		if( this.menuEncNone.Checked )
 		{
 			return EncodingType.None;
@@ -699,7 +697,6 @@ public class EncryptFormExperimental : EncryptFormBase
 	/// <param name="radioButtonList">The radio button list.</param>
 	protected internal async Task SetHashAsync( ToolStripMenuItem? mi, RadioButtonList? radioButtonList )
 	{
-		_ = KeyHash_Extensions.GetHashTypes(); // Idea consuming all hash types for convenience.
 		KeyHash keyHash = KeyHash.Hex;
 		string smi;
 
@@ -965,7 +962,6 @@ public class EncryptFormExperimental : EncryptFormBase
 				this.comboBoxCipherModes.SelectedIndex = index;
 
 				var cmode2 = CipherModeExtensions.ParseText( choice );
-				_ = cmode2.ToCipherMode();
 
 				if( this.cPipe != null )
 				{
@@ -1154,7 +1150,7 @@ public class EncryptFormExperimental : EncryptFormBase
 
 				this.textBoxPipe.Text += cipherEnum.ToString() + ";";
 				algos = CipherEnumExtensions.ParsePipeText( this.textBoxPipe.Text );
-				this.cPipe = new MatrixPipe( pipe: algos, blockSize:8, encodeType: this.GetEncoding(), zType: this.GetZip(), kHash: this.GetHash(), CipherMode2: this.GetCipherMode2());
+				this.cPipe = new MatrixPipe( pipe: algos, blockSize:8, encodeType: this.GetEncoding(), zType: this.GetZip(), kHash: this.GetHash(), cipherMode2: this.GetCipherMode2());
 				this.SetPictureBoxImage( this.groupBoxFiles.pictureBoxRunningPipe, this.cPipe.GenerateEncryptPipeImage(), "", true );
 				var setInfoMessageTimer = new System.Timers.Timer { Interval = 3000 };
 				setInfoMessageTimer.Elapsed += ( s, en ) =>
@@ -1345,7 +1341,7 @@ public class EncryptFormExperimental : EncryptFormBase
 		}
 
 		var pipeAlgos = CipherEnumExtensions.ParsePipeText( this.textBoxPipe.Text );
-		this.cPipe = new MatrixPipe( pipeAlgos, blockSize: 8, encodeType: this.GetEncoding(), zType: this.GetZip(), kHash: this.GetHash(), CipherMode2: this.GetCipherMode2() );
+		this.cPipe = new MatrixPipe( pipeAlgos, blockSize: 8, encodeType: this.GetEncoding(), zType: this.GetZip(), kHash: this.GetHash(), cipherMode2: this.GetCipherMode2() );
 		await this.groupBoxFiles.pictureBoxRunningPipe.SetImageTagVisibleAsync( this.cPipe.GenerateEncryptPipeImage(), "", true );
 		DateTime start = DateTime.Now;
 
@@ -1367,9 +1363,9 @@ public class EncryptFormExperimental : EncryptFormBase
 					await this.SetEncodingAsync( this.menuEncBase64, null );
 				}
 
-				string resignTemp = this.cPipe.EncrpytTextGoRounds( this.tabControlWithHexSrc.AsciiText, pass: this.textBoxKey.Text, hash: this.textBoxHash.Text, encodeType: this.GetEncoding(), zType: this.GetZip(), kHash: this.GetHash(), cipherMode2: this.GetCipherMode2() );
+				string encryptedText = this.cPipe.EncryptTextGoRounds( this.tabControlWithHexSrc.AsciiText, pass: this.textBoxKey.Text, hash: this.textBoxHash.Text, encodeType: this.GetEncoding(), zType: this.GetZip(), kHash: this.GetHash(), cipherMode2: this.GetCipherMode2() );
 				this.tabControlWithHexDest.EncoderType = this.GetEncoding();
-				this.tabControlWithHexDest.AsciiText = resignTemp;
+				this.tabControlWithHexDest.AsciiText = encryptedText;
 
 				await this.statusLabelDestination.SetTextAsync( $"destination chars: {this.tabControlWithHexDest.AsciiText.Length}" );
 
@@ -1378,7 +1374,7 @@ public class EncryptFormExperimental : EncryptFormBase
 			catch ( Exception ex )
 			{
 				Area23Log.LogOriginMsgEx( nameof( EncryptForm ), nameof( this.Decrypt_Click ), ex, 2 );
-				this.SetInfoMessage( ex.GetType().Name + ": " + ex.Message.ToString(), ToolTipIcon.Error, 4000 );
+				this.SetInfoMessage( ex.GetType().Name + ": " + ex.Message, ToolTipIcon.Error, 4000 );
 			}
 			finally
 			{
@@ -1467,7 +1463,7 @@ public class EncryptFormExperimental : EncryptFormBase
 			}
 			catch ( Exception ex )
 			{
-				await this.SetInfoMessageAsync( ex.GetType().Name + ": " + ex.Message.ToString(), ToolTipIcon.Error, 5000 );
+				await this.SetInfoMessageAsync( ex.GetType().Name + ": " + ex.Message, ToolTipIcon.Error, 5000 );
 			}
 
 			Cursor.Current = this.DefaultCursor;
@@ -1520,7 +1516,7 @@ public class EncryptFormExperimental : EncryptFormBase
 		DateTime start = DateTime.Now;
 		using Icon iconSandClock = new( Properties.Resources.icon_sandclock, new( 60, 60 ) );
 		var pipeAlgos = CipherEnumExtensions.ParsePipeText( this.textBoxPipe.Text );
-		this.cPipe = new MatrixPipe( pipeAlgos, blockSize: 8, encodeType: this.GetEncoding(), zType: this.GetZip(), kHash: this.GetHash(), CipherMode2: this.GetCipherMode2() );
+		this.cPipe = new MatrixPipe( pipeAlgos, blockSize: 8, encodeType: this.GetEncoding(), zType: this.GetZip(), kHash: this.GetHash(), cipherMode2: this.GetCipherMode2() );
 		await this.groupBoxFiles.pictureBoxRunningPipe.SetImageTagVisibleAsync( this.cPipe.GenerateDecryptPipeImage(), "", true );
 
 		if( !string.IsNullOrEmpty( this.tabControlWithHexSrc.AsciiText ) )
@@ -1541,9 +1537,9 @@ public class EncryptFormExperimental : EncryptFormBase
 					await this.SetEncodingAsync( this.menuEncBase64, null );
 				}
 
-				string resignTemp = this.cPipe.DecryptTextRoundsGo( this.tabControlWithHexSrc.AsciiText, pass: this.textBoxKey.Text, hash: this.textBoxHash.Text, encodeType: this.GetEncoding(), zType: this.GetZip(), kHash: this.GetHash(), cipherMode2: this.GetCipherMode2() );
+				string decryptedText = this.cPipe.DecryptTextRoundsGo( this.tabControlWithHexSrc.AsciiText, pass: this.textBoxKey.Text, hash: this.textBoxHash.Text, encodeType: this.GetEncoding(), zType: this.GetZip(), kHash: this.GetHash(), cipherMode2: this.GetCipherMode2() );
 				this.tabControlWithHexDest.EncoderType = EncodingType.None;
-				this.tabControlWithHexDest.AsciiText = resignTemp;
+				this.tabControlWithHexDest.AsciiText = decryptedText;
 
 				await this.SetInfoMessageAsync( "Decryption finished", duration: 6000 );
 
@@ -1552,7 +1548,7 @@ public class EncryptFormExperimental : EncryptFormBase
 			catch ( Exception ex )
 			{
 				Area23Log.LogOriginMsgEx( nameof( EncryptForm ), nameof( this.Decrypt_Click ), ex, 2 );
-				this.SetInfoMessage( ex.GetType().Name + ": " + ex.Message.ToString(), ToolTipIcon.Error, 4000 );
+				this.SetInfoMessage( ex.GetType().Name + ": " + ex.Message, ToolTipIcon.Error, 4000 );
 			}
 			finally
 			{
@@ -1579,7 +1575,7 @@ public class EncryptFormExperimental : EncryptFormBase
 			try
 			{
 				byte[] fileBytes = await File.ReadAllBytesAsync( fileName );
-				byte[] decodedBytes = this.cPipe.DecodeDecrpytBytes( fileBytes, pass: this.textBoxKey.Text, hash: this.textBoxHash.Text, encodeType: this.GetEncoding(), zType: this.GetZip(), kHash: this.GetHash(), this.GetCipherMode2() );
+				byte[] decodedBytes = this.cPipe.DecodeDecryptBytes( fileBytes, pass: this.textBoxKey.Text, hash: this.textBoxHash.Text, encodeType: this.GetEncoding(), zType: this.GetZip(), kHash: this.GetHash(), this.GetCipherMode2() );
 				string outFileDecrypt = fileName.StripCiphersInFileName();
 
 				if( this.menuFileSettingsItemAutomaticallySaveToTemp.Checked ? this.SaveBytesNoDialog( decodedBytes, ref outFileDecrypt ) : this.SaveBytesDialog( decodedBytes, ref outFileDecrypt ) )
@@ -1594,7 +1590,7 @@ public class EncryptFormExperimental : EncryptFormBase
 			}
 			catch ( Exception ex )
 			{
-				await this.SetInfoMessageAsync( ex.GetType().Name + ": " + ex.Message.ToString(), ToolTipIcon.Error, 8000 );
+				await this.SetInfoMessageAsync( ex.GetType().Name + ": " + ex.Message, ToolTipIcon.Error, 8000 );
 			}
 			finally
 			{
@@ -2007,7 +2003,6 @@ public class EncryptFormExperimental : EncryptFormBase
 	{
 		this.SetLabelTextVisible( this.labelInfoMessage, message, true );
 		this.SetStatusLabelText( this.statusLabelMsg, message );
-		toolIcon.ToString();
 
 		switch ( toolIcon )
 		{
@@ -2059,7 +2054,6 @@ public class EncryptFormExperimental : EncryptFormBase
 	protected internal async Task SetInfoMessageAsync( string message, ToolTipIcon toolIcon = ToolTipIcon.Info, int duration = 4000 )
 	{
 		await this.labelInfoMessage.SetTextVisibleAsync( message, true );
-		toolIcon.ToString();
 
 		switch ( toolIcon )
 		{

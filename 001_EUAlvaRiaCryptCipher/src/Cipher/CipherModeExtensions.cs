@@ -1,9 +1,7 @@
-using System.Security.Cryptography;
-
 namespace EU.AlvaRia.Crypt.Cipher;
 
 /// <summary>
-/// 	Reads and converts the cipher mode of the form's menu and combo box.
+/// 	Reads the cipher mode of the form's menu and combo box.
 /// </summary>
 public static class CipherModeExtensions
 {
@@ -12,10 +10,4 @@ public static class CipherModeExtensions
 	/// </summary>
 	public static CipherMode2 ParseText( string text ) =>
 		Enum.TryParse( text?.Trim(), true, out CipherMode2 cipherMode2 ) ? cipherMode2 : CiffreMode.defaultCipherMode2;
-
-	/// <summary>
-	/// 	The standard <see cref="CipherMode" /> of the same name, else <see cref="CiffreMode.defaultCipherMode" />.
-	/// </summary>
-	public static CipherMode ToCipherMode( this CipherMode2 cipherMode2 ) =>
-		Enum.TryParse( cipherMode2.ToString(), out CipherMode cipherMode ) ? cipherMode : CiffreMode.defaultCipherMode;
 }

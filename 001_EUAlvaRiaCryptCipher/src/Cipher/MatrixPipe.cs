@@ -37,14 +37,14 @@ public class MatrixPipe
 	public string PipeString => string.Join( "-", this.InPipe );
 
 	/// <param name="blockSize">bytes fed back per step in CFB mode</param>
-	public MatrixPipe( CipherEnum[] pipe, int blockSize, EncodingType encodeType, ZipType zType, KeyHash kHash, CipherMode2 CipherMode2 )
+	public MatrixPipe( CipherEnum[] pipe, int blockSize, EncodingType encodeType, ZipType zType, KeyHash kHash, CipherMode2 cipherMode2 )
 	{
 		this.InPipe = pipe;
 		this.blockSize = blockSize;
 		this.EncodeType = encodeType;
 		this.ZType = zType;
 		this.KHash = kHash;
-		this.CMode2 = CipherMode2;
+		this.CMode2 = cipherMode2;
 	}
 
 	/// <summary>
@@ -78,7 +78,7 @@ public class MatrixPipe
 		this.KHash = KeyHash_Extensions.GetHashTypes().FirstOrDefault( keyHash => extensions.Count > 0 && KeyHash_Extensions.GetExtension( keyHash ) == extensions.Peek() );
 	}
 
-	public string EncrpytTextGoRounds( string text, string pass, string hash, EncodingType encodeType, ZipType zType, KeyHash kHash, CipherMode2 cipherMode2 ) =>
+	public string EncryptTextGoRounds( string text, string pass, string hash, EncodingType encodeType, ZipType zType, KeyHash kHash, CipherMode2 cipherMode2 ) =>
 		encodeType.EncodeBytes( this.EncryptRounds( Encoding.UTF8.GetBytes( text ), pass, hash, zType, kHash, cipherMode2 ) );
 
 	public string DecryptTextRoundsGo( string text, string pass, string hash, EncodingType encodeType, ZipType zType, KeyHash kHash, CipherMode2 cipherMode2 ) =>
@@ -91,7 +91,7 @@ public class MatrixPipe
 		return encodeType == EncodingType.None ? cipherBytes : Encoding.UTF8.GetBytes( encodeType.EncodeBytes( cipherBytes ) );
 	}
 
-	public byte[] DecodeDecrpytBytes( byte[] bytes, string pass, string hash, EncodingType encodeType, ZipType zType, KeyHash kHash, CipherMode2 cipherMode2 ) =>
+	public byte[] DecodeDecryptBytes( byte[] bytes, string pass, string hash, EncodingType encodeType, ZipType zType, KeyHash kHash, CipherMode2 cipherMode2 ) =>
 		this.DecryptRounds( encodeType == EncodingType.None ? bytes : encodeType.DecodeText( Encoding.UTF8.GetString( bytes ) ), pass, hash, zType, kHash, cipherMode2 );
 
 	private byte[] EncryptRounds( byte[] bytes, string pass, string hash, ZipType zType, KeyHash kHash, CipherMode2 cipherMode2 )

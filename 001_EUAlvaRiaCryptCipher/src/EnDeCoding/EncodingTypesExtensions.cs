@@ -22,9 +22,6 @@ public static class EncodingTypesExtensions
 			menuItem.Checked = menuItem.Name == "menuEnc" + encodingType;
 	}
 
-	public static EncodingType GetEncodíngTypeFromCheckMenuItem( ToolStripMenuItem[] menuItems ) =>
-		GetEncodingTypeFromString( menuItems.FirstOrDefault( menuItem => menuItem.Checked )?.Name.Replace( "menuEnc", "" ) ?? "None" );
-
 	public static string GetEnCodingExtension( EncodingType encodingType ) =>
 		encodingType == EncodingType.None ? "" : "." + encodingType.ToString().ToLowerInvariant();
 
